@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+
+namespace MyVision.Forms.Pages
+{
+    public partial class ProcessInputsEditControl : UserControl
+    {
+        public ConcurrentDictionary<string, List<Tuple<string, string>>> dicInputsMapping
+        {
+            get
+            {
+                ConcurrentDictionary<string, List<Tuple<string, string>>> dic = new ConcurrentDictionary<string, List<Tuple<string, string>>>();
+                for (int i = 1; i <= 10; i++)
+                {
+                    List<Tuple<string, string>> lst = new List<Tuple<string, string>>();
+                    var dt = (DataTable)this.Controls.Find($"grpInput{i}", true)[0].Tag;
+                    foreach (DataRow dr in dt.Rows)
+                        lst.Add(new Tuple<string, string>(dr[0].ToString(), dr[1].ToString()));
+                    dic[$"grpInput{i}"] = lst;
+                }
+                return dic;
+            }
+            set
+            {
+                if (value != null)
+                {
+                    var dicInputsMapping = value;
+                    for (int i = 1; i <= 10; i++)
+                    {
+                        if (dicInputsMapping.ContainsKey($"grpInput{i}"))
+                            this.Controls.Find($"grpInput{i}", true)[0].Tag = Tuple2DataTable(dicInputsMapping[$"grpInput{i}"]);
+                        else
+                            this.Controls.Find($"grpInput{i}", true)[0].Tag = new DataTable();
+                    }
+                }
+                else
+                {
+                    for (int i = 1; i <= 10; i++)
+                    {
+                        this.Controls.Find($"grpInput{i}", true)[0].Tag = new DataTable();
+                    }
+                }
+            }
+        }
+
+        public ConcurrentDictionary<string, List<string>> dicOutputsMapping
+        {
+            get
+            {
+                ConcurrentDictionary<string, List<string>> dic = new ConcurrentDictionary<string, List<string>>();
+                for (int i = 1; i <= 10; i++)
+                {
+                    List<string> cd = new List<string>();
+                    var dt = (DataTable)this.Controls.Find($"grpOutput{i}", true)[0].Tag;
+                    foreach (DataRow dr in dt.Rows)
+                        cd.Add(dr[0].ToString());
+                    dic[$"grpOutput{i}"] = cd;
+                }
+                return dic;
+            }
+            set
+            {
+                if (value != null)
+                {
+                    var dicOutputsMapping = value;
+                    for (int i = 1; i <= 10; i++)
+                    {
+                        if (dicOutputsMapping.ContainsKey($"grpOutput{i}"))
+                            this.Controls.Find($"grpOutput{i}", true)[0].Tag = List2DataTable(dicOutputsMapping[$"grpOutput{i}"]);
+                        else
+                            this.Controls.Find($"grpOutput{i}", true)[0].Tag = new DataTable();
+                    }
+                }
+                else
+                {
+                    for (int i = 1; i <= 10; i++)
+                    {
+                        this.Controls.Find($"grpOutput{i}", true)[0].Tag = new DataTable();
+                    }
+                }
+            }
+        }
+        public Label lblInput;
+        public Label lblOutput;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using MyVision;
+using ProcessRun.BLL;
+using ProcessRun.Controls;
+using ProcessRun.Models;
+using ProcessRun.Utils;
+using ReaLTaiizor.Controls;
+using ReaLTaiizor.Enum.Poison;
+using System;
+using System.Collections.Concurrent;
+using System.Runtime;
+using System.Windows.Forms;
+
+namespace MyVision.Forms.Pages
+{
+    public partial class ProcessPage : UserControl
+    {
+        public ProcessRunBll ProcessRunBll
+        {
+            get
+            {
+                return _processRunBll;
+            }
+            set
+            {
+                _processRunBll = value;
+            }
+        }
+
+        public Action<string, LogInfoType> LogInfo;
+
+        public void RemoveAllHandler()
+        {
+            _processRunBll.ProcessRunModelChanged -= test;
+            foreach (var item in _processRunBll.ProcessBlls.Values)
+            {
+                item.LogNotify -= log;
+                item.Models.ModelChanged -= test;
+            }
+        }
+
+        private void test(object sender, EventArgs e)
+        {
+        }
+
+        public void AddProcess(string ProcessName, string Descript)
+        {
+
+        }
+
+        public void DeleteProcess(string ProcessName)
+        {
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

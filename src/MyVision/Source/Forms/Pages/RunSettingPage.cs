@@ -1,0 +1,42 @@
+using ProcessRun.Controls;
+using ProcessRun.Utils;
+using ReaLTaiizor.Controls;
+using System.Collections.Concurrent;
+using System.Windows.Forms;
+using static System.Net.Mime.MediaTypeNames;
+
+namespace MyVision.Forms.Pages
+{
+    public partial class RunSettingPage : UserControl
+    {
+        public void SaveControlsState(TableLayoutPanel tablePanel)
+        {
+
+        }
+
+        public void LoadControlsState(TableLayoutPanel tablePanel)
+        {
+
+        }
+
+        public void SaveToJson(string filePath = "")
+        {
+
+        }
+
+        public void LoadFromJson(string filePath = "")
+        {
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+}

@@ -1,0 +1,18 @@
+using ReaLTaiizor.Controls;
+using System.Collections.Concurrent;
+using System.Windows.Forms;
+
+namespace MyVision.Forms.Pages.SettingPage
+{
+    public partial class CsvPage : UserControl
+    {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace MyVision
+{
+    public enum LogInfoType
+    {
+        INFO,
+        WARN,
+        PASS,
+        ERROR,
+        NOSHOW
+    }
+    public enum DictionaryChangeType
+    {
+        Added, Removed, Renamed, Updated
+    }
+}
