@@ -7,6 +7,11 @@ namespace MyVision.Forms.Pages
 {
     public partial class ProcessControl : UserControl
     {
+        public ProcessControl()
+        {
+            InitializeComponent();
+        }
+
         public void SetTitle(string title)
         {
             lblTitle.Text = title;

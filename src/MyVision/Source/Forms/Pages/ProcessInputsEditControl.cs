@@ -8,6 +8,13 @@ namespace MyVision.Forms.Pages
 {
     public partial class ProcessInputsEditControl : UserControl
     {
+        public ProcessInputsEditControl()
+        {
+            InitializeComponent();
+            dicInputsMapping = null;
+            dicOutputsMapping = null;
+        }
+
         public ConcurrentDictionary<string, List<Tuple<string, string>>> dicInputsMapping
         {
             get
@@ -83,6 +90,25 @@ namespace MyVision.Forms.Pages
                 }
             }
         }
+        private static DataTable Tuple2DataTable(List<Tuple<string, string>> lst)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Item1");
+            dt.Columns.Add("Item2");
+            foreach (var item in lst)
+                dt.Rows.Add(item.Item1, item.Item2);
+            return dt;
+        }
+
+        private static DataTable List2DataTable(List<string> lst)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Item");
+            foreach (var item in lst)
+                dt.Rows.Add(item);
+            return dt;
+        }
+
         public Label lblInput;
         public Label lblOutput;
         protected override void Dispose(bool disposing)

@@ -5,6 +5,11 @@ namespace MyVision.Forms.Pages
 {
     public partial class ProcessInputsSelectForm : Form
     {
+        public ProcessInputsSelectForm()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

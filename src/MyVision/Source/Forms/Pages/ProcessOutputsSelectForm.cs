@@ -4,6 +4,11 @@ namespace MyVision.Forms.Pages
 {
     public partial class ProcessOutputsSelectForm : Form
     {
+        public ProcessOutputsSelectForm()
+        {
+            InitializeComponent();
+        }
+
         public string SelectedOutput;
 
         protected override void Dispose(bool disposing)

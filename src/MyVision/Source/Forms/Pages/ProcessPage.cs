@@ -2,9 +2,6 @@ using MyVision;
 using ProcessRun.BLL;
 using ProcessRun.Controls;
 using ProcessRun.Models;
-using ProcessRun.Utils;
-using ReaLTaiizor.Controls;
-using ReaLTaiizor.Enum.Poison;
 using System;
 using System.Collections.Concurrent;
 using System.Runtime;
@@ -14,6 +11,13 @@ namespace MyVision.Forms.Pages
 {
     public partial class ProcessPage : UserControl
     {
+        public ProcessPage()
+        {
+            InitializeComponent();
+        }
+
+        private ProcessRunBll _processRunBll;
+
         public ProcessRunBll ProcessRunBll
         {
             get
@@ -36,6 +40,11 @@ namespace MyVision.Forms.Pages
                 item.LogNotify -= log;
                 item.Models.ModelChanged -= test;
             }
+        }
+
+        private void log(string msg)
+        {
+            LogInfo?.Invoke(msg, LogInfoType.INFO);
         }
 
         private void test(object sender, EventArgs e)

@@ -1,6 +1,4 @@
 using ProcessRun.Controls;
-using ProcessRun.Utils;
-using ReaLTaiizor.Controls;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
@@ -9,6 +7,11 @@ namespace MyVision.Forms.Pages
 {
     public partial class RunSettingPage : UserControl
     {
+        public RunSettingPage()
+        {
+            InitializeComponent();
+        }
+
         public void SaveControlsState(TableLayoutPanel tablePanel)
         {
 

@@ -1,6 +1,5 @@
 using ProcessRun.BLL;
 using ProcessRun.Models;
-using ProcessRun.Utils;
 using System;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
@@ -9,6 +8,11 @@ namespace MyVision.Forms.Pages
 {
     public partial class SettingEditPage : UserControl
     {
+        public SettingEditPage()
+        {
+            InitializeComponent();
+        }
+
         public Action<string, LogInfoType> LogInfo;
         protected override void Dispose(bool disposing)
         {

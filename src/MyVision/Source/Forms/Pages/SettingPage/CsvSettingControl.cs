@@ -1,6 +1,5 @@
 using ProcessRun.BLL;
 using ProcessRun.Models;
-using ProcessRun.Utils;
 using System.Collections.Concurrent;
 using System.Data;
 using System.Windows.Forms;
@@ -9,6 +8,11 @@ namespace MyVision.Forms.Pages.SettingPage
 {
     public partial class CsvSettingControl : UserControl
     {
+        public CsvSettingControl()
+        {
+            InitializeComponent();
+        }
+
         public string ProcessName
         {
             get => grpProcess.Tag.ToString();

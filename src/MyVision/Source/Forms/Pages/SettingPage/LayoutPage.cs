@@ -1,4 +1,3 @@
-using ReaLTaiizor.Controls;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 
@@ -6,6 +5,11 @@ namespace MyVision.Forms.Pages.SettingPage
 {
     public partial class LayoutPage : UserControl
     {
+        public LayoutPage()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

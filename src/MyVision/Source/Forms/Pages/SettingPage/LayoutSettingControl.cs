@@ -2,8 +2,6 @@ using HalconDotNet;
 using ProcessRun.BLL;
 using ProcessRun.Controls;
 using ProcessRun.Models;
-using ProcessRun.Utils;
-using ReaLTaiizor.Util;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 
@@ -11,6 +9,11 @@ namespace MyVision.Forms.Pages.SettingPage
 {
     public partial class LayoutSettingControl : UserControl
     {
+        public LayoutSettingControl()
+        {
+            InitializeComponent();
+        }
+
         public bool isSelected { get => rdb.Checked; }
         public string Title { get => txtTitle.Text; }
         public string ProcessName { get => cboProcess.Text; }
