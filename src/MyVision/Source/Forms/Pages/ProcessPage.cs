@@ -53,12 +53,31 @@ namespace MyVision.Forms.Pages
 
         public void AddProcess(string ProcessName, string Descript)
         {
-
+            ProcessBll processBll = new ProcessBll();
+            if (!_processRunBll.ProcessBlls.TryAdd(ProcessName, processBll))
+            {
+                LogInfo?.Invoke($"Process {ProcessName} already exists", LogInfoType.WARN);
+                return;
+            }
+            processBll.LogNotify += log;
+            processBll.Models.ModelChanged += test;
+            ProcessControl processControl = new ProcessControl { Name = ProcessName };
+            processControl.SetTitle($"{ProcessName} - {Descript}");
+            flpProcess.Controls.Add(processControl);
         }
 
         public void DeleteProcess(string ProcessName)
         {
-
+            if (!_processRunBll.ProcessBlls.TryRemove(ProcessName, out ProcessBll processBll))
+            {
+                LogInfo?.Invoke($"Process {ProcessName} does not exist", LogInfoType.WARN);
+                return;
+            }
+            processBll.LogNotify -= log;
+            processBll.Models.ModelChanged -= test;
+            Control processControl = flpProcess.Controls[ProcessName];
+            flpProcess.Controls.Remove(processControl);
+            processControl.Dispose();
         }
 
         protected override void Dispose(bool disposing)
