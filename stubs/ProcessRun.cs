@@ -1,5 +1,5 @@
-// Stand-in for the ProcessRun library, which runs HALCON procedures and which no registry serves.
-// Only the members MyVision calls; MyHalconViewer stands in for HALCON's display window and draws nothing.
+// Stand-in for the ProcessRun library (runs HALCON procedures; no registry serves it): only the members MyVision calls.
+// MyHalconViewer stands in for HALCON's display window and draws nothing.
 using HalconDotNet;
 using ProcessRun.Models;
 using System;
@@ -37,24 +37,12 @@ namespace ProcessRun.Controls
     {
         private HObject _hoObj;
 
-        public MyHalconViewer()
-        {
-            BackColor = Color.Black;
-        }
+        public MyHalconViewer() => BackColor = Color.Black;
 
-        public void ShowHoImage(HObject ho_image)
-        {
-            _hoObj = ho_image;
-        }
+        public void ShowHoImage(HObject ho_image) => _hoObj = ho_image;
 
-        public void ClearObj()
-        {
-            _hoObj = null;
-        }
+        public void ClearObj() => _hoObj = null;
 
-        public void FramAllObj()
-        {
-            Invalidate();
-        }
+        public void FramAllObj() => Invalidate();
     }
 }

@@ -4,7 +4,6 @@ namespace MyVision.Forms
 {
     partial class MainForm
     {
-        private System.ComponentModel.IContainer components = null;
         private TabControl tabPages;
         private ListBox lstLog;
 
@@ -16,15 +15,6 @@ namespace MyVision.Forms
             Controls.Add(lstLog);
             ClientSize = new System.Drawing.Size(1024, 700);
             Text = "MyVision";
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }
