@@ -20,6 +20,8 @@ namespace MyVision.Tests
                 Assert.IsType<ProcessPage>(tabs[0].UserControl);
                 Assert.IsType<RunSettingPage>(tabs[1].UserControl);
                 Assert.IsType<SettingEditPage>(tabs[2].UserControl);
+                Assert.Single(tabs[2].Controls.Find("csvSettingControl", true));
+                Assert.Single(tabs[2].Controls.Find("layoutSettingControl", true));
                 Assert.All(tabs, tab => Assert.Contains(tab.UserControl, tab.Controls.Cast<Control>()));
             }
         }

@@ -12,6 +12,13 @@ namespace MyVision.Forms.Pages
     {
         // 可变控件映射
         private Dictionary<string, Control> _controlMap;
+        private Control _container;
+
+        public ControlStateManager(Control container)
+        {
+            _container = container;
+            RefreshControlMap();
+        }
 
         // 获取指定控件的类型化引用
         public T GetControl<T>(string name) where T : Control
@@ -69,6 +76,17 @@ namespace MyVision.Forms.Pages
         // 强制刷新控件映射（动态控件变化时使用）
         public void RefreshControlMap()
         {
+            _controlMap = new Dictionary<string, Control>();
+            AddToControlMap(_container);
+        }
+
+        private void AddToControlMap(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                _controlMap[control.Name] = control;
+                AddToControlMap(control);
+            }
         }
     }
     public class ComboBoxState

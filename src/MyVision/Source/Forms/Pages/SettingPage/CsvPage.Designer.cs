@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace MyVision.Forms.Pages.SettingPage
 {
     partial class CsvPage
@@ -6,7 +8,7 @@ namespace MyVision.Forms.Pages.SettingPage
 
         private void InitializeComponent()
         {
-            Name = "CsvPage";
+            Controls.Add(new CsvSettingControl { Name = "csvSettingControl", Dock = DockStyle.Fill });
         }
     }
 }

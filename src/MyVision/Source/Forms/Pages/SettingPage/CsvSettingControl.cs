@@ -11,11 +11,18 @@ namespace MyVision.Forms.Pages.SettingPage
         public CsvSettingControl()
         {
             InitializeComponent();
+            ProcessName = "";
+            Others = new ConcurrentDictionary<string, string>();
         }
 
         public string ProcessName
         {
             get => grpProcess.Tag.ToString();
+            set
+            {
+                grpProcess.Tag = value;
+                grpProcess.Text = value;
+            }
         }
 
         public ConcurrentDictionary<string, string> Others
@@ -26,6 +33,19 @@ namespace MyVision.Forms.Pages.SettingPage
                 foreach (DataRow dr in ((DataTable)lstOthers.Tag).Rows)
                     cd[dr[0].ToString()] = dr[1].ToString();
                 return cd;
+            }
+            set
+            {
+                DataTable dt = new DataTable();
+                dt.Columns.Add("Key");
+                dt.Columns.Add("Value");
+                lstOthers.Items.Clear();
+                foreach (var item in value)
+                {
+                    dt.Rows.Add(item.Key, item.Value);
+                    lstOthers.Items.Add($"{item.Key}: {item.Value}");
+                }
+                lstOthers.Tag = dt;
             }
         }
 

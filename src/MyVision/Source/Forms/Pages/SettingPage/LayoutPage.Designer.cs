@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace MyVision.Forms.Pages.SettingPage
 {
     partial class LayoutPage
@@ -6,7 +8,7 @@ namespace MyVision.Forms.Pages.SettingPage
 
         private void InitializeComponent()
         {
-            Name = "LayoutPage";
+            Controls.Add(new LayoutSettingControl { Name = "layoutSettingControl", Dock = DockStyle.Fill });
         }
     }
 }
