@@ -1,6 +1,6 @@
-using ProcessRun.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using ProcessRun.Controls;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
