@@ -34,11 +34,10 @@ namespace MyVision.Forms.Pages
             {
                 if (value != null)
                 {
-                    var dicInputsMapping = value;
                     for (int i = 1; i <= 10; i++)
                     {
-                        if (dicInputsMapping.ContainsKey($"grpInput{i}"))
-                            this.Controls.Find($"grpInput{i}", true)[0].Tag = Tuple2DataTable(dicInputsMapping[$"grpInput{i}"]);
+                        if (value.ContainsKey($"grpInput{i}"))
+                            this.Controls.Find($"grpInput{i}", true)[0].Tag = Tuple2DataTable(value[$"grpInput{i}"]);
                         else
                             this.Controls.Find($"grpInput{i}", true)[0].Tag = new DataTable();
                     }
@@ -72,11 +71,10 @@ namespace MyVision.Forms.Pages
             {
                 if (value != null)
                 {
-                    var dicOutputsMapping = value;
                     for (int i = 1; i <= 10; i++)
                     {
-                        if (dicOutputsMapping.ContainsKey($"grpOutput{i}"))
-                            this.Controls.Find($"grpOutput{i}", true)[0].Tag = List2DataTable(dicOutputsMapping[$"grpOutput{i}"]);
+                        if (value.ContainsKey($"grpOutput{i}"))
+                            this.Controls.Find($"grpOutput{i}", true)[0].Tag = List2DataTable(value[$"grpOutput{i}"]);
                         else
                             this.Controls.Find($"grpOutput{i}", true)[0].Tag = new DataTable();
                     }
