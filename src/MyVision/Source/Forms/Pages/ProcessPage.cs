@@ -34,11 +34,11 @@ namespace MyVision.Forms.Pages
 
         public void RemoveAllHandler()
         {
-            _processRunBll.ProcessRunModelChanged -= test;
+            _processRunBll.ProcessRunModelChanged -= OnModelChanged;
             foreach (var item in _processRunBll.ProcessBlls.Values)
             {
                 item.LogNotify -= log;
-                item.Models.ModelChanged -= test;
+                item.Models.ModelChanged -= OnModelChanged;
             }
         }
 
@@ -47,7 +47,7 @@ namespace MyVision.Forms.Pages
             LogInfo?.Invoke(msg, LogInfoType.INFO);
         }
 
-        private void test(object sender, EventArgs e)
+        private void OnModelChanged(object sender, EventArgs e)
         {
         }
 
@@ -60,7 +60,7 @@ namespace MyVision.Forms.Pages
                 return;
             }
             processBll.LogNotify += log;
-            processBll.Models.ModelChanged += test;
+            processBll.Models.ModelChanged += OnModelChanged;
             ProcessControl processControl = new ProcessControl { Name = ProcessName };
             processControl.SetTitle($"{ProcessName} - {Descript}");
             flpProcess.Controls.Add(processControl);
@@ -74,7 +74,7 @@ namespace MyVision.Forms.Pages
                 return;
             }
             processBll.LogNotify -= log;
-            processBll.Models.ModelChanged -= test;
+            processBll.Models.ModelChanged -= OnModelChanged;
             Control processControl = flpProcess.Controls[ProcessName];
             flpProcess.Controls.Remove(processControl);
             processControl.Dispose();
