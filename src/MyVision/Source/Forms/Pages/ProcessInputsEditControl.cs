@@ -59,11 +59,11 @@ namespace MyVision.Forms.Pages
                 ConcurrentDictionary<string, List<string>> dic = new ConcurrentDictionary<string, List<string>>();
                 for (int i = 1; i <= 10; i++)
                 {
-                    List<string> cd = new List<string>();
+                    List<string> lst = new List<string>();
                     var dt = (DataTable)this.Controls.Find($"grpOutput{i}", true)[0].Tag;
                     foreach (DataRow dr in dt.Rows)
-                        cd.Add(dr[0].ToString());
-                    dic[$"grpOutput{i}"] = cd;
+                        lst.Add(dr[0].ToString());
+                    dic[$"grpOutput{i}"] = lst;
                 }
                 return dic;
             }
